@@ -20,9 +20,9 @@ public class WheelGameplayY : MonoBehaviour
             else
             {
                 updateCount = 0;
-                        // Turns velocity.z degrees about the local up axis every second frame, so
-                        // spin rate follows frame rate.
-                        transform.Rotate(right * characterRigidbody.velocity.z);                
+                        // Turns 30 x velocity.z degrees a second about the local up axis, at any
+                        // frame rate.
+                        transform.Rotate(right * characterRigidbody.velocity.z * Time.deltaTime * 60);
             }
         }
     }

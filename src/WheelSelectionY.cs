@@ -19,9 +19,9 @@ public class WheelSelectionY : MonoBehaviour
             {
                 updateCount = 0;
                
-                    // Adds 20 degrees every second frame, which is 600 degrees per second at 60
+                    // Adds 20 degrees every second frame at 60 fps: 600 degrees per second at any
                     // fps.
-                    transform.Rotate(right * speed );
+                    transform.Rotate(right * speed * Time.deltaTime * 60);
             }
         }
     }
