@@ -5,7 +5,7 @@ public class WheelGameplayY : MonoBehaviour
 {
 
     private int updateCount;    
-    private Vector3 right = Vector3.up;
+    private Vector3 up = Vector3.up;
 
     public Rigidbody characterRigidbody;
 
@@ -20,9 +20,9 @@ public class WheelGameplayY : MonoBehaviour
             else
             {
                 updateCount = 0;
-                        // Turns 30 x velocity.z degrees a second about the local up axis, at any
-                        // frame rate.
-                        transform.Rotate(right * characterRigidbody.velocity.z * Time.deltaTime * 60);
+                        // Turns velocity.z degrees about the local up axis every second frame, so
+                        // 30 x velocity.z degrees a second at 60 fps.
+                        transform.Rotate(up * characterRigidbody.velocity.z * Time.deltaTime * 60);
             }
         }
     }

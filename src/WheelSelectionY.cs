@@ -5,7 +5,7 @@ public class WheelSelectionY : MonoBehaviour
 
     private int updateCount;
     float speed = 20;
-    private Vector3 right = Vector3.up;
+    private Vector3 up = Vector3.up;
     private void Update()
     {
 
@@ -19,9 +19,9 @@ public class WheelSelectionY : MonoBehaviour
             {
                 updateCount = 0;
                
-                    // Adds 20 degrees every second frame at 60 fps: 600 degrees per second at any
+                    // Adds 20 degrees every second frame, which is 600 degrees per second at 60
                     // fps.
-                    transform.Rotate(right * speed * Time.deltaTime * 60);
+                    transform.Rotate(up * speed * Time.deltaTime * 60);
             }
         }
     }
